@@ -6,7 +6,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// code in an ahead-of-time build.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub also carries the attribute itself, so it is kept regardless of how the
