@@ -11,9 +11,10 @@ using UnityEngine.EventSystems;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
-static class Program
+public static class Program
 {
-    static T Make<T>(GameObject parent = null) where T : Component, new()
+    // Also the tests' host part.
+    public static T Make<T>(GameObject parent = null) where T : Component, new()
     {
         GameObject go = new GameObject();
         if (parent != null)
@@ -22,7 +23,7 @@ static class Program
     }
 
     // Private [SerializeField] fields are set the way the engine's loader sets them.
-    static void SetField(object target, string name, object value) =>
+    public static void SetField(object target, string name, object value) =>
         target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
 
     static void Main()

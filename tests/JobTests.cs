@@ -10,26 +10,15 @@ using UnityEngine.SceneManagement;
 using UnityEngine.Scripting;
 using UnityEngine.UI;
 using Xunit;
+using static Program;
 
 // The stand-in's static state (PlayerPrefs, EventSystem.current, the active scene) is shared.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-// Each test does the engine's part: it makes the GameObjects, adds the components, sets their
-// inspector fields and sends the engine's messages, then checks what the scripts did.
+// Each test does the engine's part with the example's helpers: it makes the GameObjects, adds the
+// components, sets their inspector fields and sends the engine's messages, then checks the result.
 public class JobTests
 {
-    static T Make<T>(GameObject parent = null) where T : Component, new()
-    {
-        GameObject go = new GameObject();
-        if (parent != null)
-            go.transform.parent = parent.transform;
-        return go.AddComponent<T>();
-    }
-
-    // Private [SerializeField] fields are set the way the engine's loader sets them.
-    static void SetField(object target, string name, object value) =>
-        target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
-
     static void AssertRotation(Quaternion expected, Quaternion actual)
     {
         Assert.Equal(expected.x, actual.x, 4);
