@@ -149,8 +149,9 @@ namespace UnityEngine
     {
         private static readonly System.Random source = new System.Random();
 
-        public static float Range(float minInclusive, float maxInclusive) =>
-            minInclusive + (float)source.NextDouble() * (maxInclusive - minInclusive);
+        // Draws from [min, max).
+        public static float Range(float min, float max) =>
+            min + (float)source.NextDouble() * (max - min);
     }
 
     public static class Mathf
