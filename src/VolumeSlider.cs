@@ -18,7 +18,7 @@ public class VolumeSlider : MonoBehaviour
 
     public void OnSliderValueChanged(float value)
     {
-        // Converts slider value to decibels: 1 gives 0 dB, 0.1 gives -20 dB.
-        master.audioMixer.SetFloat("masterVolume", Mathf.Log10(value) * 20);
+        // Converts slider value to decibels: 1 gives 0 dB, 0.1 gives -20 dB, 0 the mixer's floor of -80 dB.
+        master.audioMixer.SetFloat("masterVolume", Mathf.Log10(Mathf.Max(value, 0.0001f)) * 20);
     }
 }

@@ -157,6 +157,7 @@ namespace UnityEngine
     public static class Mathf
     {
         public static float Log10(float f) => (float)Math.Log10(f);
+        public static float Max(float a, float b) => a > b ? a : b;
     }
 
     public static class Debug

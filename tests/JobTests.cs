@@ -125,6 +125,10 @@ public class JobTests
         slider.OnSliderValueChanged(0.1f);
         Assert.True(mixer.GetFloat("masterVolume", out float volume));
         Assert.Equal(-20f, volume, 3);
+        // The slider's far left gives the mixer's floor, -80 dB, not -Infinity.
+        slider.OnSliderValueChanged(0f);
+        mixer.GetFloat("masterVolume", out volume);
+        Assert.Equal(-80f, volume, 3);
     }
 
     // 200000 samples: a standard error near 0.001, so a tolerance of 0.01 never fails by chance.
