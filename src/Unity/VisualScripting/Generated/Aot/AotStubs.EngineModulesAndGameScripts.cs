@@ -30,14 +30,14 @@ namespace Unity.VisualScripting.Generated.Aot
             // IL2CPP, code for a generic instantiation cannot be generated at run time, so it has
             // to appear somewhere in compiled code. The constructor argument is left as default
             // because only the instantiation matters here.
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             // The first argument is the target. It is passed as null because the operator is
             // static and has no instance.
-            invoker3815787771.Invoke(null, arg0, arg1);
+            invoker.Invoke(null, arg0, arg1);
             // The call with only a target is kept alongside the full call, so both Invoke forms
             // for this instantiation are referenced from compiled code. Removing either line could
             // let that path be stripped from the build.
-            invoker3815787771.Invoke(null);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -56,11 +56,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // This instantiates the one-argument form StaticFunctionInvoker<Object, bool>. The
             // truth test needs it separately from the two-argument form used by the comparison
             // stubs, since each set of type arguments is its own instantiation.
-            var invoker2176877803 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker2176877803.Invoke(null, arg0);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0);
             // As in the comparison stubs, both the full and the target-only Invoke forms for this
             // instantiation are referenced, so neither is left out of the build.
-            invoker2176877803.Invoke(null);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -80,9 +80,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // This repeats the invoker instantiation from the inequality stub instead of sharing
             // one. Each method builds its own, so any single stub can be deleted without affecting
             // another.
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -92,9 +92,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -103,9 +103,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
             
-            var invoker2176877803 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker2176877803.Invoke(null, arg0);
-            invoker2176877803.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -115,9 +115,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -127,9 +127,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -138,9 +138,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
             
-            var invoker2176877803 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker2176877803.Invoke(null, arg0);
-            invoker2176877803.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -150,9 +150,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -162,9 +162,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -173,9 +173,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
             
-            var invoker2176877803 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker2176877803.Invoke(null, arg0);
-            invoker2176877803.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -185,9 +185,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -197,9 +197,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -212,9 +212,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
             
-            var invoker2176877803 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker2176877803.Invoke(null, arg0);
-            invoker2176877803.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -224,9 +224,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -236,9 +236,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -251,9 +251,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
             
-            var invoker2176877803 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker2176877803.Invoke(null, arg0);
-            invoker2176877803.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -263,9 +263,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -275,9 +275,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -286,9 +286,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
             
-            var invoker2176877803 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker2176877803.Invoke(null, arg0);
-            invoker2176877803.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -298,9 +298,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -310,9 +310,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -321,9 +321,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
             
-            var invoker2176877803 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker2176877803.Invoke(null, arg0);
-            invoker2176877803.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -333,9 +333,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -345,9 +345,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -361,9 +361,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
             
-            var invoker2176877803 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker2176877803.Invoke(null, arg0);
-            invoker2176877803.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -373,9 +373,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -385,9 +385,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -396,9 +396,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
             
-            var invoker2176877803 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker2176877803.Invoke(null, arg0);
-            invoker2176877803.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -408,9 +408,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -420,9 +420,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -431,9 +431,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
             
-            var invoker2176877803 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker2176877803.Invoke(null, arg0);
-            invoker2176877803.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -443,9 +443,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -455,9 +455,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -466,9 +466,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
             
-            var invoker2176877803 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker2176877803.Invoke(null, arg0);
-            invoker2176877803.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -478,9 +478,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -490,9 +490,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -501,9 +501,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
             
-            var invoker2176877803 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker2176877803.Invoke(null, arg0);
-            invoker2176877803.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -513,9 +513,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -525,9 +525,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -536,9 +536,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
             
-            var invoker2176877803 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker2176877803.Invoke(null, arg0);
-            invoker2176877803.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -548,9 +548,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -560,9 +560,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -571,9 +571,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
             
-            var invoker2176877803 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker2176877803.Invoke(null, arg0);
-            invoker2176877803.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -583,9 +583,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -595,9 +595,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -606,9 +606,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
             
-            var invoker2176877803 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker2176877803.Invoke(null, arg0);
-            invoker2176877803.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -618,9 +618,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -630,9 +630,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -641,9 +641,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
             
-            var invoker2176877803 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker2176877803.Invoke(null, arg0);
-            invoker2176877803.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -653,9 +653,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -665,9 +665,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -676,9 +676,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
             
-            var invoker2176877803 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker2176877803.Invoke(null, arg0);
-            invoker2176877803.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -688,9 +688,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -700,9 +700,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -711,9 +711,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
             
-            var invoker2176877803 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker2176877803.Invoke(null, arg0);
-            invoker2176877803.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -723,9 +723,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -735,9 +735,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
             
-            var invoker3815787771 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker3815787771.Invoke(null, arg0, arg1);
-            invoker3815787771.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -750,9 +750,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
             
-            var invoker2176877803 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker2176877803.Invoke(null, arg0);
-            invoker2176877803.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
     }
 }
