@@ -32,13 +32,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // parameter and return types. The same rule holds in every stub below: the method name
             // carries the UI type, and the generic arguments carry the type that declares the
             // operator.
-            var __invoker11 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // The target is null because the operator is static. The arguments go in the same
             // order as the generic parameters: left, then right, then the bool result type last.
-            __invoker11.Invoke(null, left, right);
+            invoker.Invoke(null, left, right);
             // Kept beside the full call so both call forms appear for this closed invoker type.
             // Only the target is passed here, and it is null as in the call above.
-            __invoker11.Invoke(null);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_ScrollRect_op_Inequality()
@@ -48,12 +48,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Same shape as the equality stub; only the operator differs. With both operands null,
             // != yields false.
             _ = left != right;
-            // The numeric suffix on each invoker local only has to be unique inside its method.
-            // Each invoker is a local, so renumbering or reordering the stubs cannot clash across
-            // methods.
-            var __invoker12 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker12.Invoke(null, left, right);
-            __invoker12.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Selectable_op_Implicit()
@@ -68,9 +65,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // A one-operand invoker has two type arguments: the operand type and the bool result.
             // Like the binary invokers, it is closed over UnityEngine.Object rather than
             // Selectable.
-            var __invoker13 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __invoker13.Invoke(null, operand);
-            __invoker13.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Selectable_op_Equality()
@@ -80,9 +77,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = left == right;
             // Many stubs close over this identical invoker type. Each stub still stands on its
             // own, because its name ties it to the UI type a graph uses.
-            var __invoker14 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker14.Invoke(null, left, right);
-            __invoker14.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Selectable_op_Inequality()
@@ -90,9 +87,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left != right;
-            var __invoker15 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker15.Invoke(null, left, right);
-            __invoker15.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Same operand types as every other equality stub; only the UI type in the method name
@@ -103,9 +100,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var operand = (UnityEngine.Object)default!;
             _ = (bool)operand;
-            var __invoker16 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __invoker16.Invoke(null, operand);
-            __invoker16.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Slider_op_Equality()
@@ -113,9 +110,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left == right;
-            var __invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker17.Invoke(null, left, right);
-            __invoker17.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Slider_op_Inequality()
@@ -123,9 +120,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left != right;
-            var __invoker18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker18.Invoke(null, left, right);
-            __invoker18.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The Text stubs use UnityEngine.Object as well, not the Text type.
@@ -135,9 +132,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var operand = (UnityEngine.Object)default!;
             _ = (bool)operand;
-            var __invoker19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __invoker19.Invoke(null, operand);
-            __invoker19.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Text_op_Equality()
@@ -145,9 +142,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left == right;
-            var __invoker20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker20.Invoke(null, left, right);
-            __invoker20.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Text_op_Inequality()
@@ -155,9 +152,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left != right;
-            var __invoker21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker21.Invoke(null, left, right);
-            __invoker21.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Toggle and ToggleGroup each get their own set of stubs, even though the generated code
@@ -169,9 +166,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var operand = (UnityEngine.Object)default!;
             _ = (bool)operand;
-            var __invoker22 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __invoker22.Invoke(null, operand);
-            __invoker22.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Toggle_op_Equality()
@@ -179,9 +176,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left == right;
-            var __invoker23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker23.Invoke(null, left, right);
-            __invoker23.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Toggle_op_Inequality()
@@ -189,18 +186,18 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left != right;
-            var __invoker24 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker24.Invoke(null, left, right);
-            __invoker24.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_ToggleGroup_op_Implicit()
         {
             var operand = (UnityEngine.Object)default!;
             _ = (bool)operand;
-            var __invoker25 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __invoker25.Invoke(null, operand);
-            __invoker25.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_ToggleGroup_op_Equality()
@@ -208,9 +205,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left == right;
-            var __invoker26 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker26.Invoke(null, left, right);
-            __invoker26.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_ToggleGroup_op_Inequality()
@@ -218,9 +215,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left != right;
-            var __invoker27 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker27.Invoke(null, left, right);
-            __invoker27.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// BaseMeshEffect and the effect types after it, Outline, PositionAsUV1 and Shadow, each
@@ -231,9 +228,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var operand = (UnityEngine.Object)default!;
             _ = (bool)operand;
-            var __invoker28 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __invoker28.Invoke(null, operand);
-            __invoker28.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_BaseMeshEffect_op_Equality()
@@ -241,9 +238,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left == right;
-            var __invoker29 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker29.Invoke(null, left, right);
-            __invoker29.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_BaseMeshEffect_op_Inequality()
@@ -251,18 +248,18 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left != right;
-            var __invoker30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker30.Invoke(null, left, right);
-            __invoker30.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Outline_op_Implicit()
         {
             var operand = (UnityEngine.Object)default!;
             _ = (bool)operand;
-            var __invoker31 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __invoker31.Invoke(null, operand);
-            __invoker31.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Outline_op_Equality()
@@ -270,9 +267,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left == right;
-            var __invoker32 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker32.Invoke(null, left, right);
-            __invoker32.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Outline_op_Inequality()
@@ -280,18 +277,18 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left != right;
-            var __invoker33 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker33.Invoke(null, left, right);
-            __invoker33.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_PositionAsUV1_op_Implicit()
         {
             var operand = (UnityEngine.Object)default!;
             _ = (bool)operand;
-            var __invoker34 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __invoker34.Invoke(null, operand);
-            __invoker34.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_PositionAsUV1_op_Equality()
@@ -299,9 +296,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left == right;
-            var __invoker35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker35.Invoke(null, left, right);
-            __invoker35.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_PositionAsUV1_op_Inequality()
@@ -309,18 +306,18 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left != right;
-            var __invoker36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker36.Invoke(null, left, right);
-            __invoker36.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Shadow_op_Implicit()
         {
             var operand = (UnityEngine.Object)default!;
             _ = (bool)operand;
-            var __invoker37 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __invoker37.Invoke(null, operand);
-            __invoker37.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Shadow_op_Equality()
@@ -328,9 +325,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left == right;
-            var __invoker38 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker38.Invoke(null, left, right);
-            __invoker38.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Shadow_op_Inequality()
@@ -338,9 +335,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left != right;
-            var __invoker39 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker39.Invoke(null, left, right);
-            __invoker39.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The UIElements types follow the same pattern as the UI types above. They are components
@@ -352,9 +349,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var operand = (UnityEngine.Object)default!;
             _ = (bool)operand;
-            var __invoker40 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __invoker40.Invoke(null, operand);
-            __invoker40.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_PanelEventHandler_op_Equality()
@@ -362,9 +359,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left == right;
-            var __invoker41 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker41.Invoke(null, left, right);
-            __invoker41.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_PanelEventHandler_op_Inequality()
@@ -372,18 +369,18 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left != right;
-            var __invoker42 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker42.Invoke(null, left, right);
-            __invoker42.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit()
         {
             var operand = (UnityEngine.Object)default!;
             _ = (bool)operand;
-            var __invoker43 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __invoker43.Invoke(null, operand);
-            __invoker43.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_PanelRaycaster_op_Equality()
@@ -391,9 +388,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left == right;
-            var __invoker44 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker44.Invoke(null, left, right);
-            __invoker44.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_PanelRaycaster_op_Inequality()
@@ -401,9 +398,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left != right;
-            var __invoker45 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker45.Invoke(null, left, right);
-            __invoker45.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The event system types repeat the same three stubs per type. Every stub closes over the
@@ -415,9 +412,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var operand = (UnityEngine.Object)default!;
             _ = (bool)operand;
-            var __invoker46 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __invoker46.Invoke(null, operand);
-            __invoker46.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_EventSystem_op_Equality()
@@ -425,9 +422,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left == right;
-            var __invoker47 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker47.Invoke(null, left, right);
-            __invoker47.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_EventSystem_op_Inequality()
@@ -435,18 +432,18 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left != right;
-            var __invoker48 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker48.Invoke(null, left, right);
-            __invoker48.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_EventTrigger_op_Implicit()
         {
             var operand = (UnityEngine.Object)default!;
             _ = (bool)operand;
-            var __invoker49 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __invoker49.Invoke(null, operand);
-            __invoker49.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_EventTrigger_op_Equality()
@@ -454,9 +451,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left == right;
-            var __invoker50 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker50.Invoke(null, left, right);
-            __invoker50.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_EventTrigger_op_Inequality()
@@ -464,9 +461,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left != right;
-            var __invoker51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker51.Invoke(null, left, right);
-            __invoker51.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The input types come in base and derived pairs, each listed separately: BaseInput, then
@@ -478,9 +475,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var operand = (UnityEngine.Object)default!;
             _ = (bool)operand;
-            var __invoker52 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __invoker52.Invoke(null, operand);
-            __invoker52.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_BaseInput_op_Equality()
@@ -488,9 +485,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left == right;
-            var __invoker53 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker53.Invoke(null, left, right);
-            __invoker53.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_BaseInput_op_Inequality()
@@ -498,18 +495,18 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left != right;
-            var __invoker54 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker54.Invoke(null, left, right);
-            __invoker54.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_BaseInputModule_op_Implicit()
         {
             var operand = (UnityEngine.Object)default!;
             _ = (bool)operand;
-            var __invoker55 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __invoker55.Invoke(null, operand);
-            __invoker55.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_BaseInputModule_op_Equality()
@@ -517,9 +514,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left == right;
-            var __invoker56 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker56.Invoke(null, left, right);
-            __invoker56.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_BaseInputModule_op_Inequality()
@@ -527,18 +524,18 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left != right;
-            var __invoker57 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker57.Invoke(null, left, right);
-            __invoker57.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit()
         {
             var operand = (UnityEngine.Object)default!;
             _ = (bool)operand;
-            var __invoker58 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __invoker58.Invoke(null, operand);
-            __invoker58.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_PointerInputModule_op_Equality()
@@ -546,9 +543,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left == right;
-            var __invoker59 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker59.Invoke(null, left, right);
-            __invoker59.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_PointerInputModule_op_Inequality()
@@ -556,18 +553,18 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left != right;
-            var __invoker60 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker60.Invoke(null, left, right);
-            __invoker60.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit()
         {
             var operand = (UnityEngine.Object)default!;
             _ = (bool)operand;
-            var __invoker61 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __invoker61.Invoke(null, operand);
-            __invoker61.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_StandaloneInputModule_op_Equality()
@@ -575,9 +572,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left == right;
-            var __invoker62 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker62.Invoke(null, left, right);
-            __invoker62.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_StandaloneInputModule_op_Inequality()
@@ -585,9 +582,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left != right;
-            var __invoker63 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker63.Invoke(null, left, right);
-            __invoker63.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The raycaster types follow the same base and derived pattern, each with its own stubs.
@@ -597,9 +594,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var operand = (UnityEngine.Object)default!;
             _ = (bool)operand;
-            var __invoker64 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __invoker64.Invoke(null, operand);
-            __invoker64.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_BaseRaycaster_op_Equality()
@@ -607,9 +604,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left == right;
-            var __invoker65 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker65.Invoke(null, left, right);
-            __invoker65.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_BaseRaycaster_op_Inequality()
@@ -617,9 +614,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var left = (UnityEngine.Object)default!;
             var right = (UnityEngine.Object)default!;
             _ = left != right;
-            var __invoker66 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __invoker66.Invoke(null, left, right);
-            __invoker66.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// This truth-test stub has the same shape as the others: a null operand, the implicit bool
@@ -630,9 +627,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var operand = (UnityEngine.Object)default!;
             _ = (bool)operand;
-            var __invoker67 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __invoker67.Invoke(null, operand);
-            __invoker67.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
     }
 }
