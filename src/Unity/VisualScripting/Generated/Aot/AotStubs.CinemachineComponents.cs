@@ -15,8 +15,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // named in the stub, so both operands are typed as UnityEngine.Object rather than as
             // the component. Both hold null. Only the presence of the call site matters, not the
             // value it produces.
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             // Calling the operator directly gives the code stripper a static reference to it. A
             // script graph reaches it only through reflection, which the stripper cannot see, so
             // without this call it would look unused and be removed from the build. The result is
@@ -29,8 +29,8 @@ namespace Unity.VisualScripting.Generated.Aot
                 // MethodInfo is there only to give the constructor call a target type; the
                 // invoker's behaviour is not the point.
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -40,15 +40,15 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineSmoothPath_op_Inequality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             // Inequality is a separate operator symbol from equality, so it needs its own direct
             // call. Keeping == does not keep !=.
             bool _ = left != right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -60,7 +60,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // The truth test is a unary operator, so one operand is enough. The invoker below
             // takes one argument type plus the bool result to match.
-            UnityEngine.Object target = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object target = default(UnityEngine.Object);
             // The explicit bool cast binds to UnityEngine.Object's implicit bool operator. It
             // yields false for null and for a destroyed object, so graphs that use a component
             // directly as a condition rely on this operator surviving the build.
@@ -70,8 +70,8 @@ namespace Unity.VisualScripting.Generated.Aot
                 // The three-argument form in the equality stubs is a different closed generic type
                 // and would not cover this case.
                 StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)target);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), target);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -81,16 +81,16 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineStateDrivenCamera_op_Equality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             // Unity's equality operator treats a destroyed object as equal to null, which plain
             // reference comparison does not. Graphs that compare components therefore need this
             // operator kept, not only object.Equals.
             bool _ = left == right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -100,13 +100,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineStateDrivenCamera_op_Inequality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left != right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -116,12 +116,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineStoryboard_op_Implicit()
         {
-            UnityEngine.Object target = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object target = default(UnityEngine.Object);
             bool _ = (bool)target;
             {
                 StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)target);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), target);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -131,13 +131,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineStoryboard_op_Equality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left == right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -146,13 +146,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineStoryboard_op_Inequality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left != right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -162,12 +162,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineTargetGroup_op_Implicit()
         {
-            UnityEngine.Object target = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object target = default(UnityEngine.Object);
             bool _ = (bool)target;
             {
                 StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)target);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), target);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -177,13 +177,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineTargetGroup_op_Equality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left == right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -192,13 +192,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineTargetGroup_op_Inequality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left != right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -208,12 +208,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineVirtualCamera_op_Implicit()
         {
-            UnityEngine.Object target = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object target = default(UnityEngine.Object);
             bool _ = (bool)target;
             {
                 StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)target);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), target);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -223,13 +223,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineVirtualCamera_op_Equality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left == right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -238,13 +238,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineVirtualCamera_op_Inequality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left != right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -254,12 +254,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_Cinemachine3rdPersonFollow_op_Implicit()
         {
-            UnityEngine.Object target = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object target = default(UnityEngine.Object);
             bool _ = (bool)target;
             {
                 StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)target);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), target);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -268,13 +268,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_Cinemachine3rdPersonFollow_op_Equality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left == right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -283,13 +283,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_Cinemachine3rdPersonFollow_op_Inequality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left != right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -299,12 +299,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineBasicMultiChannelPerlin_op_Implicit()
         {
-            UnityEngine.Object target = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object target = default(UnityEngine.Object);
             bool _ = (bool)target;
             {
                 StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)target);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), target);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -313,13 +313,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineBasicMultiChannelPerlin_op_Equality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left == right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -328,13 +328,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineBasicMultiChannelPerlin_op_Inequality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left != right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -343,12 +343,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineComposer_op_Implicit()
         {
-            UnityEngine.Object target = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object target = default(UnityEngine.Object);
             bool _ = (bool)target;
             {
                 StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)target);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), target);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -358,13 +358,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineComposer_op_Equality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left == right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -373,13 +373,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineComposer_op_Inequality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left != right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -388,12 +388,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineFramingTransposer_op_Implicit()
         {
-            UnityEngine.Object target = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object target = default(UnityEngine.Object);
             bool _ = (bool)target;
             {
                 StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)target);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), target);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -402,13 +402,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineFramingTransposer_op_Equality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left == right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -417,13 +417,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineFramingTransposer_op_Inequality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left != right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -432,12 +432,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineGroupComposer_op_Implicit()
         {
-            UnityEngine.Object target = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object target = default(UnityEngine.Object);
             bool _ = (bool)target;
             {
                 StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)target);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), target);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -446,13 +446,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineGroupComposer_op_Equality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left == right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -461,13 +461,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineGroupComposer_op_Inequality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left != right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -476,12 +476,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineHardLockToTarget_op_Implicit()
         {
-            UnityEngine.Object target = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object target = default(UnityEngine.Object);
             bool _ = (bool)target;
             {
                 StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)target);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), target);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -490,13 +490,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineHardLockToTarget_op_Equality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left == right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -505,13 +505,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineHardLockToTarget_op_Inequality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left != right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -520,12 +520,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineHardLookAt_op_Implicit()
         {
-            UnityEngine.Object target = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object target = default(UnityEngine.Object);
             bool _ = (bool)target;
             {
                 StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)target);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), target);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -534,13 +534,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineHardLookAt_op_Equality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left == right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -549,13 +549,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineHardLookAt_op_Inequality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left != right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -564,12 +564,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineOrbitalTransposer_op_Implicit()
         {
-            UnityEngine.Object target = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object target = default(UnityEngine.Object);
             bool _ = (bool)target;
             {
                 StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)target);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), target);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -578,13 +578,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineOrbitalTransposer_op_Equality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left == right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -593,13 +593,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineOrbitalTransposer_op_Inequality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left != right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -608,12 +608,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachinePOV_op_Implicit()
         {
-            UnityEngine.Object target = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object target = default(UnityEngine.Object);
             bool _ = (bool)target;
             {
                 StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)target);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), target);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -622,13 +622,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachinePOV_op_Equality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left == right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -637,13 +637,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachinePOV_op_Inequality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left != right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -652,12 +652,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineSameAsFollowTarget_op_Implicit()
         {
-            UnityEngine.Object target = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object target = default(UnityEngine.Object);
             bool _ = (bool)target;
             {
                 StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)target);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), target);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -666,13 +666,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineSameAsFollowTarget_op_Equality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left == right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -681,13 +681,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineSameAsFollowTarget_op_Inequality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left != right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -696,12 +696,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineTrackedDolly_op_Implicit()
         {
-            UnityEngine.Object target = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object target = default(UnityEngine.Object);
             bool _ = (bool)target;
             {
                 StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)target);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), target);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -710,13 +710,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineTrackedDolly_op_Equality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left == right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -725,13 +725,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineTrackedDolly_op_Inequality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left != right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -740,12 +740,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineTransposer_op_Implicit()
         {
-            UnityEngine.Object target = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object target = default(UnityEngine.Object);
             bool _ = (bool)target;
             {
                 StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)target);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), target);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -754,13 +754,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineTransposer_op_Equality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left == right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -769,13 +769,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineTransposer_op_Inequality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left != right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -785,12 +785,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineBlenderSettings_op_Implicit()
         {
-            UnityEngine.Object target = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object target = default(UnityEngine.Object);
             bool _ = (bool)target;
             {
                 StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)target);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), target);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -799,13 +799,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineBlenderSettings_op_Equality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left == right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -814,13 +814,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineBlenderSettings_op_Inequality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left != right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -830,12 +830,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineComponentBase_op_Implicit()
         {
-            UnityEngine.Object target = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object target = default(UnityEngine.Object);
             bool _ = (bool)target;
             {
                 StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)target);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), target);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -844,13 +844,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineComponentBase_op_Equality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left == right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         /// <summary>
@@ -859,24 +859,24 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineComponentBase_op_Inequality()
         {
-            UnityEngine.Object left = (UnityEngine.Object)default(UnityEngine.Object);
-            UnityEngine.Object right = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             bool _ = left != right;
             {
                 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)left, (object)right);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), left, right);
+                invoker.Invoke(default(object));
             }
         }
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineExtension_op_Implicit()
         {
-            UnityEngine.Object target = (UnityEngine.Object)default(UnityEngine.Object);
+            UnityEngine.Object target = default(UnityEngine.Object);
             bool _ = (bool)target;
             {
                 StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-                ((InvokerBase)invoker).Invoke(default(object), (object)target);
-                ((InvokerBase)invoker).Invoke(default(object));
+                invoker.Invoke(default(object), target);
+                invoker.Invoke(default(object));
             }
         }
     }
