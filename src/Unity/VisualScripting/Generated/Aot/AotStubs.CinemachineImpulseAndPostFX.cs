@@ -25,7 +25,7 @@ public partial class AotStubs
             // Naming this exact generic instantiation makes the build emit native code for a
             // two-Object, bool-returning static invoker that visual scripting would otherwise have
             // to create at runtime.
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             // The argument-taking Invoke overload is referenced here so it is kept for this
             // instantiation.
             invoker.Invoke(default, arg0, arg1);
@@ -48,7 +48,7 @@ public partial class AotStubs
         // counts as equal to null here.
         bool returnValue = (arg0 != arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -67,7 +67,7 @@ public partial class AotStubs
         {
             // The single-argument invoker is a different generic instantiation from the
             // two-argument one, so it needs its own reference.
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0);
             invoker.Invoke(default);
         }
@@ -84,7 +84,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 == arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -97,7 +97,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 != arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -113,7 +113,7 @@ public partial class AotStubs
         UnityEngine.Object arg0 = default;
         bool returnValue = (bool)arg0;
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0);
             invoker.Invoke(default);
         }
@@ -126,7 +126,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 == arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -139,7 +139,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 != arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -155,7 +155,7 @@ public partial class AotStubs
         UnityEngine.Object arg0 = default;
         bool returnValue = (bool)arg0;
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0);
             invoker.Invoke(default);
         }
@@ -168,7 +168,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 == arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -181,7 +181,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 != arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -197,7 +197,7 @@ public partial class AotStubs
         UnityEngine.Object arg0 = default;
         bool returnValue = (bool)arg0;
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0);
             invoker.Invoke(default);
         }
@@ -210,7 +210,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 == arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -223,7 +223,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 != arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -238,7 +238,7 @@ public partial class AotStubs
         UnityEngine.Object arg0 = default;
         bool returnValue = (bool)arg0;
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0);
             invoker.Invoke(default);
         }
@@ -251,7 +251,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 == arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -264,7 +264,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 != arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -279,7 +279,7 @@ public partial class AotStubs
         UnityEngine.Object arg0 = default;
         bool returnValue = (bool)arg0;
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0);
             invoker.Invoke(default);
         }
@@ -292,7 +292,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 == arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -305,7 +305,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 != arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -320,7 +320,7 @@ public partial class AotStubs
         UnityEngine.Object arg0 = default;
         bool returnValue = (bool)arg0;
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0);
             invoker.Invoke(default);
         }
@@ -333,7 +333,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 == arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -346,7 +346,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 != arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -362,7 +362,7 @@ public partial class AotStubs
         UnityEngine.Object arg0 = default;
         bool returnValue = (bool)arg0;
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0);
             invoker.Invoke(default);
         }
@@ -375,7 +375,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 == arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -388,7 +388,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 != arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -403,7 +403,7 @@ public partial class AotStubs
         UnityEngine.Object arg0 = default;
         bool returnValue = (bool)arg0;
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0);
             invoker.Invoke(default);
         }
@@ -416,7 +416,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 == arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -429,7 +429,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 != arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -444,7 +444,7 @@ public partial class AotStubs
         UnityEngine.Object arg0 = default;
         bool returnValue = (bool)arg0;
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0);
             invoker.Invoke(default);
         }
@@ -457,7 +457,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 == arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -470,7 +470,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 != arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -485,7 +485,7 @@ public partial class AotStubs
         UnityEngine.Object arg0 = default;
         bool returnValue = (bool)arg0;
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0);
             invoker.Invoke(default);
         }
@@ -498,7 +498,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 == arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -511,7 +511,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 != arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -527,7 +527,7 @@ public partial class AotStubs
         UnityEngine.Object arg0 = default;
         bool returnValue = (bool)arg0;
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0);
             invoker.Invoke(default);
         }
@@ -540,7 +540,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 == arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -553,7 +553,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 != arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -569,7 +569,7 @@ public partial class AotStubs
         UnityEngine.Object arg0 = default;
         bool returnValue = (bool)arg0;
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0);
             invoker.Invoke(default);
         }
@@ -582,7 +582,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 == arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -595,7 +595,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 != arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -610,7 +610,7 @@ public partial class AotStubs
         UnityEngine.Object arg0 = default;
         bool returnValue = (bool)arg0;
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0);
             invoker.Invoke(default);
         }
@@ -623,7 +623,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 == arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
@@ -636,7 +636,7 @@ public partial class AotStubs
         UnityEngine.Object arg1 = default;
         bool returnValue = (arg0 != arg1);
         {
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             invoker.Invoke(default, arg0, arg1);
             invoker.Invoke(default);
         }
