@@ -19,16 +19,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_InputField_op_Implicit()
 		{
-			// The default of object is null, so every stub works on null values. The values never
-			// matter; only the calls the compiler emits do. For null, the bool conversion yields
-			// false.
-			object arg0 = default;
-			// The cast to UnityEngine.Object has to come before the cast to bool. Casting a plain
-			// object straight to bool is an unboxing conversion, which throws on null and never
-			// reaches the Unity operator. Going through UnityEngine.Object makes the compiler bind
-			// the user-defined bool conversion and emit a static call to it, and that call is what
-			// the linker keeps.
-			bool result = (bool)(UnityEngine.Object)arg0;
+			// The default of a reference type is null, so every stub works on null values. The
+			// values never matter; only the calls the compiler emits do. For null, the bool
+			// conversion yields false.
+			UnityEngine.Object arg0 = default;
+			// The cast binds UnityEngine.Object's user-defined bool conversion, so the compiler
+			// emits a static call to it, and that call is what the linker keeps.
+			bool result = (bool)arg0;
 			// Naming the closed generic type StaticFunctionInvoker<UnityEngine.Object, bool> in
 			// code makes the ahead-of-time compiler generate that instantiation. Its bool argument
 			// is a value type, and on targets without a JIT such an instantiation cannot be
@@ -50,13 +47,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// The equality stubs compare two nulls. UnityEngine.Object's == treats two nulls as
 			// equal and returns true, and its != returns false for the same pair.
-			object arg0 = default;
-			object arg1 = default;
-			// Both operands are cast so the compiler picks the == overload declared on
-			// UnityEngine.Object. Left as object, == compiles to a plain reference comparison, no
-			// call to the operator appears, and nothing here would hold the operator through
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			// Both operands are typed as UnityEngine.Object so the compiler picks the == overload
+			// declared there. Typed as object, == would compile to a plain reference comparison, no
+			// call to the operator would appear, and nothing here would hold the operator through
 			// stripping.
-			bool result = (UnityEngine.Object)arg0 == (UnityEngine.Object)arg1;
+			bool result = arg0 == arg1;
 			// Equality and inequality share one invoker type,
 			// StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>. Every
 			// comparison stub in this class therefore references the same instantiation, and it
@@ -72,11 +69,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_InputField_op_Inequality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			// The same rule as the equality stub applies here: without the casts, != on two
-			// objects is a reference comparison and the Unity operator is never referenced.
-			bool result = (UnityEngine.Object)arg0 != (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			// The same rule as the equality stub applies here: typed as object, != would be a
+			// reference comparison and the Unity operator would never be referenced.
+			bool result = arg0 != arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -88,8 +85,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_InputValidator_op_Implicit()
 		{
-			object arg0 = default;
-			bool result = (bool)(UnityEngine.Object)arg0;
+			UnityEngine.Object arg0 = default;
+			bool result = (bool)arg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -97,9 +94,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_InputValidator_op_Equality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 == (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 == arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -107,9 +104,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_InputValidator_op_Inequality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 != (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 != arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -117,8 +114,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
 		{
-			object arg0 = default;
-			bool result = (bool)(UnityEngine.Object)arg0;
+			UnityEngine.Object arg0 = default;
+			bool result = (bool)arg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -126,9 +123,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_PackageResourceImporterWindow_op_Equality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 == (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 == arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -136,9 +133,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_PackageResourceImporterWindow_op_Inequality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 != (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 != arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -146,8 +143,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
 		{
-			object arg0 = default;
-			bool result = (bool)(UnityEngine.Object)arg0;
+			UnityEngine.Object arg0 = default;
+			bool result = (bool)arg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -155,9 +152,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Equality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 == (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 == arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -165,9 +162,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Inequality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 != (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 != arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -175,8 +172,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_SelectionCaret_op_Implicit()
 		{
-			object arg0 = default;
-			bool result = (bool)(UnityEngine.Object)arg0;
+			UnityEngine.Object arg0 = default;
+			bool result = (bool)arg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -184,9 +181,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_SelectionCaret_op_Equality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 == (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 == arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -194,9 +191,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_SelectionCaret_op_Inequality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 != (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 != arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -204,8 +201,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_Settings_op_Implicit()
 		{
-			object arg0 = default;
-			bool result = (bool)(UnityEngine.Object)arg0;
+			UnityEngine.Object arg0 = default;
+			bool result = (bool)arg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -213,9 +210,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_Settings_op_Equality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 == (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 == arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -223,9 +220,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_Settings_op_Inequality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 != (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 != arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -233,8 +230,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_SpriteAnimator_op_Implicit()
 		{
-			object arg0 = default;
-			bool result = (bool)(UnityEngine.Object)arg0;
+			UnityEngine.Object arg0 = default;
+			bool result = (bool)arg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -242,9 +239,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_SpriteAnimator_op_Equality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 == (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 == arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -252,9 +249,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_SpriteAnimator_op_Inequality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 != (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 != arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -262,8 +259,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_SpriteAsset_op_Implicit()
 		{
-			object arg0 = default;
-			bool result = (bool)(UnityEngine.Object)arg0;
+			UnityEngine.Object arg0 = default;
+			bool result = (bool)arg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -271,9 +268,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_SpriteAsset_op_Equality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 == (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 == arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -281,9 +278,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_SpriteAsset_op_Inequality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 != (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 != arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -291,8 +288,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_StyleSheet_op_Implicit()
 		{
-			object arg0 = default;
-			bool result = (bool)(UnityEngine.Object)arg0;
+			UnityEngine.Object arg0 = default;
+			bool result = (bool)arg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -300,9 +297,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_StyleSheet_op_Equality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 == (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 == arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -310,9 +307,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_StyleSheet_op_Inequality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 != (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 != arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -320,8 +317,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_SubMesh_op_Implicit()
 		{
-			object arg0 = default;
-			bool result = (bool)(UnityEngine.Object)arg0;
+			UnityEngine.Object arg0 = default;
+			bool result = (bool)arg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -329,9 +326,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_SubMesh_op_Equality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 == (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 == arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -339,9 +336,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_SubMesh_op_Inequality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 != (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 != arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -349,8 +346,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_SubMeshUI_op_Implicit()
 		{
-			object arg0 = default;
-			bool result = (bool)(UnityEngine.Object)arg0;
+			UnityEngine.Object arg0 = default;
+			bool result = (bool)arg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -358,9 +355,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_SubMeshUI_op_Equality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 == (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 == arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -368,9 +365,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_SubMeshUI_op_Inequality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 != (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 != arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -378,8 +375,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_Text_op_Implicit()
 		{
-			object arg0 = default;
-			bool result = (bool)(UnityEngine.Object)arg0;
+			UnityEngine.Object arg0 = default;
+			bool result = (bool)arg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -387,9 +384,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_Text_op_Equality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 == (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 == arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -397,9 +394,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TMPro_TMP_Text_op_Inequality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 != (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 != arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -411,8 +408,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TimelinePreferences_op_Implicit()
 		{
-			object arg0 = default;
-			bool result = (bool)(UnityEngine.Object)arg0;
+			UnityEngine.Object arg0 = default;
+			bool result = (bool)arg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -420,9 +417,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TimelinePreferences_op_Equality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 == (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 == arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -430,9 +427,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TimelinePreferences_op_Inequality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 != (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 != arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -444,8 +441,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TimelineProjectSettings_op_Implicit()
 		{
-			object arg0 = default;
-			bool result = (bool)(UnityEngine.Object)arg0;
+			UnityEngine.Object arg0 = default;
+			bool result = (bool)arg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -453,9 +450,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TimelineProjectSettings_op_Equality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 == (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 == arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -463,22 +460,22 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TimelineProjectSettings_op_Inequality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 != (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 != arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 		/// <summary>
-		/// Visual Scripting's own types get the same three stubs as the text types, and the casts
-		/// go to UnityEngine.Object as well.
+		/// Visual Scripting's own types get the same three stubs as the text types, on
+		/// UnityEngine.Object as well.
 		/// </summary>
 		[Preserve]
 		public static void Unity_VisualScripting_AnimatorMessageListener_op_Implicit()
 		{
-			object arg0 = default;
-			bool result = (bool)(UnityEngine.Object)arg0;
+			UnityEngine.Object arg0 = default;
+			bool result = (bool)arg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -486,9 +483,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_AnimatorMessageListener_op_Equality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 == (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 == arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -496,9 +493,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_AnimatorMessageListener_op_Inequality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 != (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 != arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -506,8 +503,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_LudiqBehaviour_op_Implicit()
 		{
-			object arg0 = default;
-			bool result = (bool)(UnityEngine.Object)arg0;
+			UnityEngine.Object arg0 = default;
+			bool result = (bool)arg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -515,9 +512,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_LudiqBehaviour_op_Equality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 == (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 == arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -525,9 +522,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_LudiqBehaviour_op_Inequality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 != (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 != arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -535,8 +532,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_LudiqScriptableObject_op_Implicit()
 		{
-			object arg0 = default;
-			bool result = (bool)(UnityEngine.Object)arg0;
+			UnityEngine.Object arg0 = default;
+			bool result = (bool)arg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -544,9 +541,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_LudiqScriptableObject_op_Equality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 == (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 == arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -554,9 +551,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_LudiqScriptableObject_op_Inequality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 != (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 != arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -564,8 +561,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_MacroScriptableObject_op_Implicit()
 		{
-			object arg0 = default;
-			bool result = (bool)(UnityEngine.Object)arg0;
+			UnityEngine.Object arg0 = default;
+			bool result = (bool)arg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -573,9 +570,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_MacroScriptableObject_op_Equality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 == (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 == arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -583,9 +580,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_MacroScriptableObject_op_Inequality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 != (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 != arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -597,8 +594,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_Button_op_Implicit()
 		{
-			object arg0 = default;
-			bool result = (bool)(UnityEngine.Object)arg0;
+			UnityEngine.Object arg0 = default;
+			bool result = (bool)arg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -606,9 +603,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_Button_op_Equality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 == (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 == arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -616,9 +613,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_Button_op_Inequality()
 		{
-			object arg0 = default;
-			object arg1 = default;
-			bool result = (UnityEngine.Object)arg0 != (UnityEngine.Object)arg1;
+			UnityEngine.Object arg0 = default;
+			UnityEngine.Object arg1 = default;
+			bool result = arg0 != arg1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -626,8 +623,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_Dropdown_op_Implicit()
 		{
-			object arg0 = default;
-			bool result = (bool)(UnityEngine.Object)arg0;
+			UnityEngine.Object arg0 = default;
+			bool result = (bool)arg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
