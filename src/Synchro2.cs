@@ -2,14 +2,14 @@ using UnityEngine;
 
 public class Synchro2 : MonoBehaviour
 {
-    Quaternion oldRotation;
+    Quaternion rotationOffset;
     public bool rotationFixed = true;
     // Start is called before the first frame update
     void Start()
     {
         // Stores this object's rotation relative to the player, so following keeps whatever offset
         // it starts with.
-        oldRotation = transform.rotation * Quaternion.Inverse(GetComponentInParent<PlayerObjects>().player.transform.rotation);
+        rotationOffset = transform.rotation * Quaternion.Inverse(GetComponentInParent<PlayerObjects>().player.transform.rotation);
     }
 
     // FixedUpdate is called once per physics step
@@ -18,13 +18,13 @@ public class Synchro2 : MonoBehaviour
         this.transform.position = GetComponentInParent<PlayerObjects>().player.transform.position;
         if (rotationFixed)
         {
-            this.transform.rotation = oldRotation * GetComponentInParent<PlayerObjects>().player.transform.rotation;
+            this.transform.rotation = rotationOffset * GetComponentInParent<PlayerObjects>().player.transform.rotation;
         }
         else
         {
             // While unlocked, the offset is recaptured every step, so locking again keeps the
             // current rotation instead of jumping.
-            oldRotation = transform.rotation * Quaternion.Inverse(GetComponentInParent<PlayerObjects>().player.transform.rotation);
+            rotationOffset = transform.rotation * Quaternion.Inverse(GetComponentInParent<PlayerObjects>().player.transform.rotation);
 
         }
     }
